@@ -192,7 +192,7 @@ namespace CSSGridIE
          "</isindex>",
          "</style>",
          "</script>",
-         "</noscript>",  ""
+         "</noscript>"
      };
             // Group 1 is the whole opening div tag including its class attribute, so the entire
             // tag turns red first.
@@ -216,8 +216,6 @@ namespace CSSGridIE
 
 
 
-             // The TAG list ends with an empty string. Coloring would search for it with a zero
-             // selection length.
              foreach (string ij2 in TAG)
             {
                 Coloring(richTextBoxCss,ij2, System.Drawing.Color.Brown);

@@ -298,6 +298,11 @@ namespace CSSGridIE
             {
                 MessageBox.Show(txtSearch.Text + "は見つかりませんでした");
             }
+            else
+            {
+                //Mono の Find は見つけた文字を選択しないので選択する
+                obj.Select(intKensaku, txtSearch.Text.Length);
+            }
             obj.Focus();
 
         }

@@ -54,19 +54,28 @@ namespace CSSGridIE.Tests
         {
             if (clean)
             {
-                foreach (string dir in new[] { "DATA", "DEMO" })
-                {
-                    if (Directory.Exists(Path.Combine(Application.StartupPath, dir)))
-                    {
-                        Directory.Delete(Path.Combine(Application.StartupPath, dir), true);
-                    }
-                }
+                Clean();
             }
             FormMain form = new FormMain();
             this.opened.Add(form);
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// DATA と DEMO を消す（設定ファイルも消える）。DATA だけは空で作り直す。
+        /// </summary>
+        public static string Clean()
+        {
+            foreach (string dir in new[] { "DATA", "DEMO" })
+            {
+                if (Directory.Exists(Path.Combine(Application.StartupPath, dir)))
+                {
+                    Directory.Delete(Path.Combine(Application.StartupPath, dir), true);
+                }
+            }
+            return Directory.CreateDirectory(Path.Combine(Application.StartupPath, "DATA")).FullName;
         }
 
         public static T Get<T>(object form, string name)
