@@ -1,7 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace CSSGridIE.Tests
@@ -28,6 +28,46 @@ namespace CSSGridIE.Tests
                 }
                 Assert.Equal("CSSGridIE（ 編集中 styleDemo1.ori）", form.Text);
                 Assert.Empty(ui.Messages);
+                //製品版の鍵は作らない。製品版の機能は試用期間の間だけ。
+                Assert.False(SetConfig.apk.Contains(SetConfig.confirmApk));
+            }
+        }
+
+        [Fact]
+        public void RegularExpressionHelpersGiveTheMatchTheGroupOrNothing()
+        {
+            Assert.Equal("#fff", AppUtils.SeikiNuku("color: #fff;", "#[0-9a-zA-Z]+"));
+            Assert.Equal("b", AppUtils.SeikiNuku("a{b", "(.+){(.+)", 2));
+            Assert.Equal("", AppUtils.SeikiNuku("color: red;", "#[0-9a-zA-Z]+"));
+            Assert.Equal(new[] { "a.css", "b.css" }, AppUtils.SeikiNukuMultiList("@import \"a.css\";\n@import \"b.css\";", "@import\\s*\"(.+)\"", 1));
+            Assert.Empty(AppUtils.SeikiNukuMultiList("p {\n}", "[$].+", 0));
+        }
+
+        [Fact]
+        public void ToInt32GivesZeroForTextThatIsNoNumber()
+        {
+            Assert.Equal(12, AppUtils.ToInt32("12"));
+            Assert.Equal(0, AppUtils.ToInt32("12px"));
+        }
+
+        [Fact]
+        public void TrialRunsFromTheFirstStartAndEndsAfter31Days()
+        {
+            try
+            {
+                Ui.FirstStart(null);
+                int left = 0;
+                Assert.True(AppUtils.iaShareOver("css", 31, ref left));
+                Assert.Equal(31, left);
+                Assert.True(AppUtils.iaShareOver("css", 31, ref left));
+
+                Ui.FirstStart(DateTime.Today.AddDays(-31));
+                Assert.False(AppUtils.iaShareOver("css", 31, ref left));
+                Assert.Equal(0, left);
+            }
+            finally
+            {
+                Ui.FirstStart(null);
             }
         }
     }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace CSSGridIE.Tests
 {
@@ -76,6 +77,24 @@ namespace CSSGridIE.Tests
                 }
             }
             return Directory.CreateDirectory(Path.Combine(Application.StartupPath, "DATA")).FullName;
+        }
+
+        /// <summary>
+        /// 試用期間の初回起動日の記録を書き換える。null なら消す（次の起動が初回になる）。
+        /// </summary>
+        public static void FirstStart(DateTime? day)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"Software\CSSGridIE"))
+            {
+                if (day == null)
+                {
+                    rk.DeleteValue("css", false);
+                }
+                else
+                {
+                    rk.SetValue("css", day.Value.ToString("yyyy-MM-dd"));
+                }
+            }
         }
 
         public static T Get<T>(object form, string name)
