@@ -29,7 +29,7 @@ namespace CSSGridIE.Tests
                 Assert.Equal("CSSGridIE（ 編集中 styleDemo1.ori）", form.Text);
                 Assert.Empty(ui.Messages);
                 //製品版の鍵は作らない。製品版の機能は試用期間の間だけ。
-                Assert.False(SetConfig.apk.Contains(SetConfig.confirmApk));
+                Assert.DoesNotContain(SetConfig.confirmApk, SetConfig.apk);
             }
         }
 
