@@ -52,8 +52,6 @@ namespace CSSGridIE
 
         public Dictionary<string, string> dicConMenyu = new Dictionary<string, string>();
 
-        private bool getItem = true;
-        private string temp = "";
         private bool menyuCanAdd = true;
         System.Diagnostics.ProcessStartInfo pi = new System.Diagnostics.ProcessStartInfo();
 
@@ -99,6 +97,7 @@ namespace CSSGridIE
             {
                 string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop, false);
                 filenameOri = paths[0];
+                filenameCss = Path.ChangeExtension(filenameOri, ".css");
                 ReadDef();
             }
             catch (Exception ex)
@@ -672,6 +671,7 @@ namespace CSSGridIE
                     richTextBoxCss.Text = ReadFile(filename);
 
                     // Opening a .ori file derives the .css output path from it.
+                    filenameOri = filename;
                     filenameCss = Path.ChangeExtension(filename, ".css");
                 }
                 else
@@ -749,7 +749,7 @@ namespace CSSGridIE
         {
             List<string> poList = new List<string> { };
             string ekito = "";
-            // Each entry after the first loses the text of the entry before it, so cumulative
+            // Each entry after the first loses the leading text of the entry before it, so cumulative
             // strings become per-step differences. ["1fr", "1fr 2fr"] becomes ["1fr", " 2fr"]. The
             // first entry passes through unchanged, and an empty input gives an empty list.
             for (int jj = 0; jj < msLocalGridRowList.Count; jj++)
@@ -758,7 +758,7 @@ namespace CSSGridIE
                 {
                     ekito = msLocalGridRowList[jj];
 
-                    ekito = ekito.Replace(msLocalGridRowList[jj - 1], "");
+                    ekito = ekito.StartsWith(msLocalGridRowList[jj - 1], StringComparison.Ordinal) ? ekito.Substring(msLocalGridRowList[jj - 1].Length) : ekito;
 
                     poList.Add(ekito);
                 }

@@ -408,25 +408,9 @@ namespace CSSGridIE
         }
 
 
-        //HTMLコピーして変数に落とし込んどいて色調べる系で使う味利
+        //色を調べる系で使うラベルを押した位置へ
         private void richTextBoxCss_MouseDown(object sender, MouseEventArgs e)
         {
-            //色取得に取られたソースを元に戻したよ！
-            if (getItem == true)
-            {
-
-                // The click alternates between saving the HTML selection into temp and writing
-                // temp back over the HTML selection, so it depends on the state getItem holds
-                // between clicks.
-                temp = richTextBoxHtml.SelectedText;
-                getItem = false;
-
-            }
-            else
-            {
-                richTextBoxHtml.SelectedText = temp;
-                getItem = true;
-            }
             //ラベルを移動        
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left)
             {
@@ -879,11 +863,11 @@ namespace CSSGridIE
             // query; with no @media it goes at the end of the text.
             if (intIndex > 0)
             {
-                richTextBoxCss.SelectionStart = intIndex;
+                richTextBoxCss.Select(intIndex, 0);
             }
             else
             {
-                richTextBoxCss.SelectionStart = richTextBoxCss.Text.Length;
+                richTextBoxCss.Select(richTextBoxCss.Text.Length, 0);
             }
             richTextBoxCss.SelectedText = "\r\n" + "\r\n" + aWord2 + "\r\n" + result2 + "\r\n" + aWord + "\r\n" + twe + "\r\n" + aWord3 + "\r\n" + "\r\n" + "\r\n";
 
@@ -909,7 +893,7 @@ namespace CSSGridIE
                 // if that line is missing, they go at the current caret position.
                 if (intIndex > 0)
                 {
-                    richTextBoxCss.SelectionStart = intIndex + charIndex.Length;
+                    richTextBoxCss.Select(intIndex + charIndex.Length, 0);
                 }
                 richTextBoxCss.SelectedText = "\r\n" + "\r\n" + aWord4 + "\r\n" + twe2 + "\r\n" + aWord5;
             }
@@ -948,7 +932,7 @@ namespace CSSGridIE
                 intIndex = richTextBoxHtml.Text.IndexOf(charIndex);
                 if (intIndex > 0)
                 {
-                    richTextBoxHtml.SelectionStart = intIndex + charIndex.Length;
+                    richTextBoxHtml.Select(intIndex + charIndex.Length, 0);
                 }
 
 
@@ -1018,9 +1002,9 @@ namespace CSSGridIE
 
             string colorSeach = richTextBoxCss.Lines[lineNo - 1];
 
-            // Only the first #token on the line is used; ColorTranslator.FromHtml throws if that
-            // token is not a colour it can read.
-            colorSeach = AppUtils.SeikiNuku(colorSeach, "#[0-9a-zA-Z]+");
+            // Only the first colour on the line (# and 3 or 6 hex digits) is used; other #tokens,
+            // such as an id selector, are not colours.
+            colorSeach = AppUtils.SeikiNuku(colorSeach, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])");
             if (colorSeach == "")
             {
                 labelColor2.Visible = labelColor.Visible = false;
@@ -1049,7 +1033,7 @@ namespace CSSGridIE
 
             string richTextBoxCSstring = richTextBoxCss.Lines[lineNo - 1];
 
-            string colorSeach = AppUtils.SeikiNuku(richTextBoxCSstring, "#[0-9a-zA-Z]+");
+            string colorSeach = AppUtils.SeikiNuku(richTextBoxCSstring, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])");
 
             if (colorSeach == "")
             {
@@ -1074,12 +1058,15 @@ namespace CSSGridIE
                            + richTextBoxCSS.G.ToString("X2")
                            + richTextBoxCSS.B.ToString("X2");
                 }
+                else
+                {
+                    return;
+                }
 
             }
 
-            // With no colour on the line or the dialog cancelled, temp is empty and any #tokens on
-            // the line are removed.
-            richTextBoxCSstring = Regex.Replace(richTextBoxCSstring, "#[0-9a-zA-Z]+", temp);
+            // The chosen colour replaces every colour on the line.
+            richTextBoxCSstring = Regex.Replace(richTextBoxCSstring, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])", temp);
 
             //#なかったら能天気で修正すんぜ
             if (richTextBoxCSstring == "")

@@ -29,11 +29,18 @@ namespace CSSGridIE.Tests
                 Ui.Click(form, "btnReadCss");
                 Assert.Contains("margin: 0;", form.richTextBoxCss.Text);
                 Assert.Equal(Path.Combine(dir, "b.css"), form.filenameCss);
+                form.richTextBoxHtml.Text = "b.css";
+                form.richTextBoxCss.Text = "$m: 0;\n.ori {\nmargin: $m;\n}";
+                Ui.Click(form, "btnMod");
+                Assert.EndsWith("b.ori）", form.Text);
+                Assert.Contains("margin: $m;", File.ReadAllText(Path.Combine(dir, "b.ori")));
+                Assert.Contains("margin: 0;", File.ReadAllText(Path.Combine(dir, "b.css")));
+                Assert.Equal("", File.ReadAllText(Path.Combine(dir, "a.ori")));
 
                 ui.FileName = Path.Combine(dir, "c.CSS");
                 Ui.Click(form, "btnReadCss");
                 Assert.Equal(new[] { "読みだしたファイルが誤っています。" }, ui.Messages);
-                Assert.Contains("margin: 0;", form.richTextBoxCss.Text);
+                Assert.Contains("margin: $m;", form.richTextBoxCss.Text);
             }
         }
 
@@ -103,6 +110,15 @@ namespace CSSGridIE.Tests
                 Assert.Contains("padding: 1px;", form.richTextBoxCss.Text);
                 Assert.Equal(Path.Combine(dir, "drop.ori"), form.filenameOri);
                 Assert.Equal("<p>dropped</p>", form.richTextBoxHtml.Text);
+
+                string demoCss = File.ReadAllText(Path.Combine(Application.StartupPath, "DEMO", "styleDemo1.css"));
+                form.richTextBoxHtml.Text = "drop.css";
+                form.richTextBoxCss.Text = "$main: #ff0000;\n.box {\ncolor: $main;\n}";
+                Ui.Click(form, "btnMod");
+                Assert.Contains("color: $main;", File.ReadAllText(Path.Combine(dir, "drop.ori")));
+                Assert.Contains("color: #ff0000;", File.ReadAllText(Path.Combine(dir, "drop.css")));
+                Assert.Equal(demoCss, File.ReadAllText(Path.Combine(Application.StartupPath, "DEMO", "styleDemo1.css")));
+                Assert.Empty(ui.Messages);
             }
         }
 
@@ -206,9 +222,40 @@ namespace CSSGridIE.Tests
                 Ui.Click(form, "toolStripMenuItem7");
                 Assert.Contains("color: #FF0000;", form.richTextBoxCss.Text);
 
+                //キャンセルなら行もファイルもそのまま
+                form.richTextBoxCss.Select(form.richTextBoxCss.Text.IndexOf("#FF0000"), 0);
+                ui.Answers.Enqueue("Cancel");
+                Ui.Click(form, "toolStripMenuItem7");
+                Assert.Contains("color: #FF0000;", form.richTextBoxCss.Text);
+                Assert.Contains("color: #FF0000;", File.ReadAllText(form.filenameOri));
+
+                //id セレクタは色ではない
+                form.richTextBoxCss.Text = "#main {\ncolor: #f00;\n}";
                 form.richTextBoxCss.Select(1, 0);
                 Ui.Click(form, "toolStripMenuItem8");
-                Assert.Contains("その行には色はありません。", ui.Messages);
+                form.richTextBoxCss.Select(1, 0);
+                Ui.Click(form, "toolStripMenuItem7");
+                Assert.Equal(2, ui.Messages.Count(m => m == "その行には色はありません。"));
+                Assert.StartsWith("#main {", form.richTextBoxCss.Text);
+            }
+        }
+
+        [Fact]
+        public void PressInTheStylesheetEditorLeavesThePageAsItIs()
+        {
+            using (Ui ui = new Ui())
+            {
+                FormMain form = ui.Start();
+                MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 30, 40, 0);
+                System.Reflection.MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                form.richTextBoxHtml.Text = "<p>one</p>";
+                form.richTextBoxHtml.Select(6, 4);
+                onMouseDown.Invoke(form.richTextBoxCss, new object[] { press });
+                form.richTextBoxHtml.Text = "<div>two</div>";
+                form.richTextBoxHtml.Select(8, 6);
+                onMouseDown.Invoke(form.richTextBoxCss, new object[] { press });
+                Assert.Equal("<div>two</div>", form.richTextBoxHtml.Text);
+                Assert.Equal(30, Ui.Get<Label>(form, "labelColor").Left);
             }
         }
     }

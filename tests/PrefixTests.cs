@@ -51,7 +51,35 @@ namespace CSSGridIE.Tests
                 AssertPlace(Rule(ori, ".grid_item5"), 2, 1, 2, 1);
                 AssertPlace(Rule(ori, ".grid_item5", 1), 1, 1, 5, 1);
                 Assert.Contains("<div class=\"grid_item5\">item5</div>", File.ReadAllText(form.filenameHtml));
+
+                //行を書き足してアイテム追加、続けてもう一度作成
+                string row = "\"item4  item5  item6  \" 100px";
+                form.richTextBoxCss.Text = form.richTextBoxCss.Text.Replace(row, row + "\n\"item7  item7  item7  \" 100px");
+                Ui.Click(form, "btnAddItem");
+                ori = File.ReadAllText(form.filenameOri);
+                AssertPlace(Rule(ori, ".grid_item7", 1), 1, 3, 3, 1);
+                AssertIntact(ori, File.ReadAllText(form.filenameHtml));
+                Assert.Contains("<div class=\"grid_item7\">item7</div>", File.ReadAllText(form.filenameHtml));
+
+                Ui.Get<ComboBox>(form, "combRows").Text = "3";
+                Ui.Get<ComboBox>(form, "combColumns").Text = "2";
+                Ui.Click(form, "btnMakeCss");
+                ori = File.ReadAllText(form.filenameOri);
+                AssertIntact(ori, File.ReadAllText(form.filenameHtml));
+                Assert.Contains("-ms-grid-columns:200px 200px;", Rule(ori, ".container"));
+                Assert.Equal(new[] { "CSSの記述があります。上書きされますが、このまま続けますか？" }, ui.Messages);
             }
+        }
+
+        /// <summary>
+        /// @media の行と生成ブロックがひとつずつあり、ページが &lt;/body&gt; &lt;/html&gt; で終わる
+        /// </summary>
+        private static void AssertIntact(string ori, string html)
+        {
+            Assert.Single(Regex.Matches(ori, Regex.Escape("@media screen and (max-width: 400px) {")));
+            Assert.Single(Regex.Matches(ori, Regex.Escape("/*ここからは主レイアウト分*/")));
+            Assert.Single(Regex.Matches(ori, Regex.Escape("/*ここからはレスポンシブ対応分*/")));
+            Assert.EndsWith("</body>\r\n</html>", html.TrimEnd());
         }
 
         [Fact]
@@ -93,6 +121,25 @@ namespace CSSGridIE.Tests
                 Assert.Equal(first, File.ReadAllText(form.filenameOri).Replace("\r\n", "\n").TrimEnd());
                 Assert.Equal(4, Regex.Matches(first, Regex.Escape(form.msStart)).Count);
                 Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void EachContainerGetsItsOwnRowsAndColumns()
+        {
+            using (Ui ui = new Ui())
+            {
+                FormMain form = ui.Start();
+                form.richTextBoxHtml.Text = "styleDemo1.css";
+                form.richTextBoxCss.Text = string.Join("\n",
+                    ".page {", "    display: grid;", "    grid-template: \"a b\" 100px / 1fr 1fr;", "    }",
+                    ".footer {", "    display: grid;", "    grid-template: \"c d\" 50px / 1fr 1fr;", "    }");
+                Ui.Click(form, "btnOpenSet");
+                string ori = File.ReadAllText(form.filenameOri);
+                Assert.Contains("-ms-grid-rows:100px;", Rule(ori, ".page"));
+                Assert.Contains("-ms-grid-columns:1fr 1fr;", Rule(ori, ".page"));
+                Assert.Contains("-ms-grid-rows:50px;", Rule(ori, ".footer"));
+                Assert.Contains("-ms-grid-columns:1fr 1fr;", Rule(ori, ".footer"));
             }
         }
 

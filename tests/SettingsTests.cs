@@ -51,6 +51,7 @@ namespace CSSGridIE.Tests
                 Assert.True(form.richTextBoxHtml.WordWrap);
                 Assert.Equal(20f, form.richTextBoxCss.Font.Size);
                 Assert.True(form.richTextBoxCss.Font.Bold);
+                Ui.Get<NumericUpDown>(form, "numericUpDown1").Value = 12;
 
                 Ui.Get<TextBox>(form, "txtCsslCon").Text = "margin: 0;";
                 Ui.Get<TextBox>(form, "txthtmlCon").Text = "<i></i>";
@@ -63,7 +64,9 @@ namespace CSSGridIE.Tests
                 Assert.Equal(new[] { "<i></i>" }, Ui.Get<ToolStripMenuItem>(form, "登録タグToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.Equal("padding: 0;\r\n", form.dicConMenyu["余白なし"]);
                 Assert.Equal(Color.Black.ToArgb(), form.richTextBoxCss.BackColor.ToArgb());
-                Assert.Equal(20f, form.richTextBoxCss.Font.Size);
+                Assert.Equal(12f, form.richTextBoxCss.Font.Size);
+                Assert.True(form.richTextBoxCss.Font.Bold);
+                Assert.True(form.richTextBoxHtml.Font.Bold);
             }
         }
 
