@@ -197,7 +197,7 @@ namespace CSSGridIE
             // Group 1 is the whole opening div tag including its class attribute, so the entire
             // tag turns red first.
             List< string> nameRed = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"(<div\s*class\s*=""[0-9a-zA-Z-_. ]+"">+)", 1);
-            IEnumerable<string> qNameRedDistinct = nameRed.Distinct(StringComparer.InvariantCultureIgnoreCase);
+            IEnumerable<string> qNameRedDistinct = nameRed.Distinct();
          
             foreach (string ij2 in qNameRedDistinct)
             {
@@ -206,7 +206,7 @@ namespace CSSGridIE
             // Group 2 is only the class value inside the quotes. This pass re-colours the same
             // value red, while the surrounding tag text is repainted by the passes that follow.
             nameRed = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"(<div\s*class\s*=)""([0-9a-zA-Z-_. ]+)"">+", 2);
-           qNameRedDistinct = nameRed.Distinct(StringComparer.InvariantCultureIgnoreCase);
+           qNameRedDistinct = nameRed.Distinct();
 
             foreach (string ij2 in qNameRedDistinct)
             {
@@ -244,7 +244,7 @@ namespace CSSGridIE
             // Text before a colon, such as property names or pseudo-class selectors, is coloured
             // brown.
             List<string> nameBlue = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"([ #0-9a-zA-Z-.]+):", 1);
-            IEnumerable<string> qNameBlueDistinct = nameBlue.Distinct(StringComparer.InvariantCultureIgnoreCase);
+            IEnumerable<string> qNameBlueDistinct = nameBlue.Distinct();
 
             foreach (string ij in qNameBlueDistinct)
             {
@@ -255,7 +255,7 @@ namespace CSSGridIE
             // A value up to and including its semicolon is coloured DodgerBlue. This pass runs
             // after the brown one, so it repaints any overlap.
             nameBlue = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"([ #0-9a-zA-Z.-]+;)", 1);
-             qNameBlueDistinct = nameBlue.Distinct(StringComparer.InvariantCultureIgnoreCase);
+             qNameBlueDistinct = nameBlue.Distinct();
 
             foreach (string ij in qNameBlueDistinct)
             {
@@ -264,7 +264,7 @@ namespace CSSGridIE
             // Text before an opening brace is red. In ".[ ...]" the leading dot matches any
             // character, and "-_" inside the class is a range, not two literal characters.
             List<string> nameRed = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"((#[ #0-9a-zA-Z.-_]+)|(.[ #0-9a-zA-Z.-_]+)){", 1);
-            IEnumerable<string> qNameRedDistinct = nameRed.Distinct(StringComparer.InvariantCultureIgnoreCase);
+            IEnumerable<string> qNameRedDistinct = nameRed.Distinct();
 
             foreach (string ij2 in qNameRedDistinct)
             {
@@ -276,7 +276,7 @@ namespace CSSGridIE
              // Everything from a "$" to the end of the line is purple. Distinct removes repeated
              // matches so each one is searched only once.
              List<string> namePurpur = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"[$].+", 0);
-            IEnumerable<string> qNamePurpurDistinct = namePurpur.Distinct(StringComparer.InvariantCultureIgnoreCase);
+            IEnumerable<string> qNamePurpurDistinct = namePurpur.Distinct();
 
             foreach (string ij3 in qNamePurpurDistinct)
             {

@@ -57,7 +57,7 @@ namespace CSSGridIE
             {
                 // An empty file name stops the loop, so imports after it are not read.
                 if (imfile == "") break;
-                using (System.IO.FileStream fs = new System.IO.FileStream(imfile, System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(imfile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     using (System.IO.StreamReader sr = new System.IO.StreamReader(fs))
                     {

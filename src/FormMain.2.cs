@@ -73,7 +73,11 @@ namespace CSSGridIE
         private void richTextBoxHtml_DragDrop(Object sender, DragEventArgs e)
         {
             string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-            // Only the first dropped file is used.
+            // Only the first dropped file is used; a drop of text holds no file.
+            if (paths == null)
+            {
+                return;
+            }
             filenameHtml = paths[0];
             this.richTextBoxHtml.Text = ReadFile(filenameHtml);
             this.webBrowser1.Navigate(filenameHtml);
@@ -187,10 +191,12 @@ namespace CSSGridIE
 
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION");
-                //値を取得
-                int val = (int)rk.GetValue(System.IO.Path.GetFileName(Application.ExecutablePath));
-                rk.Close();
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION"))
+                {
+                    //値を取得
+                    int val = (int)rk.GetValue(System.IO.Path.GetFileName(Application.ExecutablePath));
+                    rk.Close();
+                }
             }
             catch
             {

@@ -332,12 +332,12 @@ namespace CSSGridIE
             string startTag = "<body>";
             string endTag = "</body>";
 
-            // If "<body>" is missing, IndexOf gives -1 and startContent becomes 5, which is not a
-            // real position; the textlen > 0 check then decides whether anything is removed.
+            // If "<body>" is missing (as when the body tag has attributes), IndexOf gives -1 and
+            // startContent becomes 5, below startTag.Length, so nothing is removed.
             int startContent = richTextBoxHtml.Text.IndexOf(startTag) + startTag.Length;
             int endContent = richTextBoxHtml.Text.IndexOf(endTag);
             int textlen = endContent - startContent;
-            if (textlen > 0 && startContent > 0)
+            if (textlen > 0 && startContent >= startTag.Length)
             {
                 richTextBoxHtml.Text = richTextBoxHtml.Text.Remove(startContent, textlen);
             }
@@ -577,7 +577,7 @@ namespace CSSGridIE
                 }
                 else if (result == DialogResult.No)
                 {
-
+                    return;
                 }
 
             }
@@ -934,6 +934,12 @@ namespace CSSGridIE
                 {
                     richTextBoxHtml.Select(intIndex + charIndex.Length, 0);
                 }
+                else
+                {
+                    // Without "<body>" (a body tag with attributes) the container goes in after
+                    // the selection, such as the tag that the colouring left selected, not over it.
+                    richTextBoxHtml.Select(richTextBoxHtml.SelectionStart + richTextBoxHtml.SelectionLength, 0);
+                }
 
 
                 richTextBoxHtml.SelectedText = addHtml;
@@ -1215,7 +1221,7 @@ namespace CSSGridIE
 
         private void pPToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string gen = "<div class=\"" + sender.ToString() + "\">" + "\r\n" + "\r\n" + "\r\n" + "        " + "<div>";
+            string gen = "<div class=\"" + sender.ToString() + "\">" + "\r\n" + "\r\n" + "\r\n" + "        " + "</div>";
 
             richTextBoxHtml.SelectedText = gen;
         }

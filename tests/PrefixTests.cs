@@ -83,6 +83,34 @@ namespace CSSGridIE.Tests
         }
 
         [Fact]
+        public void LayoutMakerChangesNothingWhenDeclinedAndKeepsTheHead()
+        {
+            using (Ui ui = new Ui())
+            {
+                FormMain form = ui.Start();
+                string page = "<html>\n<head>\n<title>t</title>\n</head>\n<body class=\"top\">\n<p>old</p>\n</body>\n</html>";
+                form.richTextBoxHtml.Text = page;
+                Ui.Click(form, "btnHtml");
+                form.richTextBoxCss.Text = ".box {\ncolor: red;\n}";
+                Ui.Click(form, "toolStripMenuItem6");
+                Ui.Get<ComboBox>(form, "combRows").Text = "1";
+                Ui.Get<ComboBox>(form, "combColumns").Text = "2";
+                Ui.Get<ComboBox>(form, "comboTakasa").Text = "100";
+                Ui.Get<ComboBox>(form, "comboHaba").Text = "200";
+                ui.Answers.Enqueue("No");
+                Ui.Click(form, "btnMakeCss");
+                Assert.Equal(".box {\ncolor: red;\n}", form.richTextBoxCss.Text);
+                Assert.Equal(page, form.richTextBoxHtml.Text);
+
+                //body に属性があっても head は残る
+                Ui.Click(form, "btnMakeCss");
+                string html = File.ReadAllText(form.filenameHtml);
+                Assert.Contains("<html>\n<head>\n<title>t</title>\n</head>\n<body class=\"top\">\n<p>old</p>", html.Replace("\r\n", "\n"));
+                Assert.Contains("<div class=\"grid_item2\">item2</div>", html);
+            }
+        }
+
+        [Fact]
         public void SpanningAreasGetTheirSpansAndASecondRunChangesNothing()
         {
             using (Ui ui = new Ui())
