@@ -12,7 +12,7 @@ namespace CSSGridIE
         /// Returns the lines that come after each line containing "{", up to the line holding "}".
         /// All "}" characters are stripped and the result is trimmed.
         /// </summary>
-        public static string GetSelecter(string str)
+        public static string GetDeclarations(string str)
         {
             bool find = false;
             string ls;

@@ -270,7 +270,7 @@ namespace CSSGridIE
                             continue;
                         }
                         rule.endLine = i;
-                        string body = ClassFunc.GetSelecter(string.Join("\n", lines, rule.startLine, i - rule.startLine + 1));
+                        string body = ClassFunc.GetDeclarations(string.Join("\n", lines, rule.startLine, i - rule.startLine + 1));
                         body = Regex.Replace(body, @"/\*[\s\S]*?\*/", "");
                         foreach (string declaration in body.Split(';'))
                         {

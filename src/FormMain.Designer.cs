@@ -128,7 +128,7 @@ namespace CSSGridIE
             this.label16 = new System.Windows.Forms.Label();
             this.combofileCount = new System.Windows.Forms.ComboBox();
             this.label22 = new System.Windows.Forms.Label();
-            this.txtNowZss = new System.Windows.Forms.TextBox();
+            this.txtNowCss = new System.Windows.Forms.TextBox();
             this.label23 = new System.Windows.Forms.Label();
             this.txtNowHtml = new System.Windows.Forms.TextBox();
             this.tabPage5 = new System.Windows.Forms.TabPage();
@@ -137,7 +137,7 @@ namespace CSSGridIE
             this.label20 = new System.Windows.Forms.Label();
             this.txtserverPas = new System.Windows.Forms.TextBox();
             this.label21 = new System.Windows.Forms.Label();
-            this.tztserverAdress = new System.Windows.Forms.TextBox();
+            this.txtserverAdress = new System.Windows.Forms.TextBox();
             this.コンテキスト登録 = new System.Windows.Forms.TabPage();
             this.label7 = new System.Windows.Forms.Label();
             this.txtCsslCon = new System.Windows.Forms.TextBox();
@@ -1115,7 +1115,7 @@ namespace CSSGridIE
             this.tabPage4.Controls.Add(this.label16);
             this.tabPage4.Controls.Add(this.combofileCount);
             this.tabPage4.Controls.Add(this.label22);
-            this.tabPage4.Controls.Add(this.txtNowZss);
+            this.tabPage4.Controls.Add(this.txtNowCss);
             this.tabPage4.Controls.Add(this.label23);
             this.tabPage4.Controls.Add(this.txtNowHtml);
             this.tabPage4.Location = new System.Drawing.Point(4, 22);
@@ -1162,13 +1162,13 @@ namespace CSSGridIE
             this.label22.TabIndex = 3;
             this.label22.Text = "編集中のCSS";
             // 
-            // txtNowZss
+            // txtNowCss
             // 
-            this.txtNowZss.Location = new System.Drawing.Point(140, 74);
-            this.txtNowZss.Name = "txtNowZss";
-            this.txtNowZss.ReadOnly = true;
-            this.txtNowZss.Size = new System.Drawing.Size(300, 19);
-            this.txtNowZss.TabIndex = 4;
+            this.txtNowCss.Location = new System.Drawing.Point(140, 74);
+            this.txtNowCss.Name = "txtNowCss";
+            this.txtNowCss.ReadOnly = true;
+            this.txtNowCss.Size = new System.Drawing.Size(300, 19);
+            this.txtNowCss.TabIndex = 4;
             // 
             // label23
             // 
@@ -1194,7 +1194,7 @@ namespace CSSGridIE
             this.tabPage5.Controls.Add(this.label20);
             this.tabPage5.Controls.Add(this.txtserverPas);
             this.tabPage5.Controls.Add(this.label21);
-            this.tabPage5.Controls.Add(this.tztserverAdress);
+            this.tabPage5.Controls.Add(this.txtserverAdress);
             this.tabPage5.Location = new System.Drawing.Point(4, 22);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
@@ -1245,12 +1245,12 @@ namespace CSSGridIE
             this.label21.TabIndex = 4;
             this.label21.Text = "サーバーアドレス";
             // 
-            // tztserverAdress
+            // txtserverAdress
             // 
-            this.tztserverAdress.Location = new System.Drawing.Point(140, 71);
-            this.tztserverAdress.Name = "tztserverAdress";
-            this.tztserverAdress.Size = new System.Drawing.Size(350, 19);
-            this.tztserverAdress.TabIndex = 5;
+            this.txtserverAdress.Location = new System.Drawing.Point(140, 71);
+            this.txtserverAdress.Name = "txtserverAdress";
+            this.txtserverAdress.Size = new System.Drawing.Size(350, 19);
+            this.txtserverAdress.TabIndex = 5;
             // 
             // コンテキスト登録
             // 
@@ -1513,14 +1513,14 @@ namespace CSSGridIE
         private System.Windows.Forms.Button button13;
         private System.Windows.Forms.Panel panel11;
         private System.Windows.Forms.TextBox txtserverPas;
-        private System.Windows.Forms.TextBox tztserverAdress;
+        private System.Windows.Forms.TextBox txtserverAdress;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.TextBox txtUser;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Panel panel12;
         private System.Windows.Forms.TextBox txtNowHtml;
-        private System.Windows.Forms.TextBox txtNowZss;
+        private System.Windows.Forms.TextBox txtNowCss;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.ToolStripMenuItem コメント追加削除ToolStripMenuItem;

@@ -147,7 +147,7 @@ namespace CSSGridIE
                 this.Text = AppState.productName + "（ 編集中 " + b + "）";
             }
 
-            this.txtNowZss.Text = a;
+            this.txtNowCss.Text = a;
             this.txtNowHtml.Text = b;
         }
 
@@ -237,7 +237,7 @@ namespace CSSGridIE
 
             SetConfig.Load(SetConfig.productName);
             this.txtserverPas.Text = SetConfig.serverPas;
-            this.tztserverAdress.Text = SetConfig.serverAdress;
+            this.txtserverAdress.Text = SetConfig.serverAdress;
             this.txtUser.Text = SetConfig.serverUser;
             {
                 if (SetConfig.apk.Contains(SetConfig.confirmApk))
@@ -597,7 +597,7 @@ namespace CSSGridIE
             SetConfig.isColor = this.checisColor.Checked;
             SetConfig.comboSort = this.checkBoxComboSort.Checked;
             SetConfig.serverPas = this.txtserverPas.Text;
-            SetConfig.serverAdress = this.tztserverAdress.Text;
+            SetConfig.serverAdress = this.txtserverAdress.Text;
             SetConfig.outside = this.checkOutside.Checked;
             SetConfig.fileCount = AppUtils.ToInt32(this.combofileCount.Text);
             SetConfig.title = AppState.title;
@@ -698,7 +698,7 @@ namespace CSSGridIE
             
         }
 
-        private string GetMacValue(string target, List<string> listdata)
+        private string GetLongestValue(string target, List<string> listdata)
         {
             int noteno = 0;
             string rt="";
@@ -744,7 +744,7 @@ namespace CSSGridIE
 
                 // Every occurrence of the key text and every comma is removed, not only the
                 // leading field. For key "a" and "a,1fr,2fr" the result is "1fr2fr".
-                localsample = GetMacValue(s, msLocalGridRowList).Replace(s, "").Replace(",","");
+                localsample = GetLongestValue(s, msLocalGridRowList).Replace(s, "").Replace(",","");
 
                 msLocalGridRowResult.Add(localsample);
                 
@@ -813,13 +813,13 @@ namespace CSSGridIE
             tempMemory2 = richTextBoxCss.Text;
             try
             {
-                // CheckHTML_CSS returning false stops the save before any file is touched.
-                // CheckHTML_CSS2's result is not checked.
-                if (this.CheckHTML_CSS() == false)
+                // CheckCssBraces returning false stops the save before any file is touched.
+                // CheckHtmlLinksCss only warns and does not stop the save.
+                if (this.CheckCssBraces() == false)
                 {
                     return;
                 }
-                this.CheckHTML_CSS2();
+                this.CheckHtmlLinksCss();
                 
                 if (this.richTextBoxCss.Text == "")
                 {
@@ -932,12 +932,12 @@ namespace CSSGridIE
                     }
                 }
 
-                if (this.CheckHTML_CSS() == false)
+                if (this.CheckCssBraces() == false)
                 {
                     return;
                 }
 
-                this.CheckHTML_CSS2();
+                this.CheckHtmlLinksCss();
                 StreamWriter sw = new StreamWriter(filenameHtml, false, Encoding.GetEncoding("UTF-8"));
                 // HTML is written exactly as typed. The stylesheet save uses WriteLine, which adds
                 // a trailing line break.

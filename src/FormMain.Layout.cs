@@ -204,7 +204,7 @@ namespace CSSGridIE
             return s.Length - s.Replace(c.ToString(), "").Length;
         }
 
-        public void CheckHTML_CSS2()
+        public void CheckHtmlLinksCss()
         {
             string filename = System.IO.Path.GetFileName(filenameCss);
             if (richTextBoxCss.Text == "")
@@ -220,7 +220,7 @@ namespace CSSGridIE
             }
         }
 
-        public bool CheckHTML_CSS()
+        public bool CheckCssBraces()
         {
             bool bo = true;
                         
