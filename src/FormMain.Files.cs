@@ -394,7 +394,7 @@ namespace CSSGridIE
             AppState.cssFileName = filenameCss;
             this.comboBox1.Text = SetConfig.projectNo;
             TabFileNameInfo();
-            this.numericUpDown1.Value = (decimal)(SetConfig.fontSize);
+            this.numericUpDown1.Value = SetConfig.fontSize;
             this.checkBox1.Checked = SetConfig.colorCheck;
             this.checkBox2.Checked = SetConfig.wordWrap;
             ColorChec();
@@ -981,11 +981,11 @@ namespace CSSGridIE
             if (this.checkBold.Checked)
             {
                 // Size comes from the spinner. Only the bold checkbox picks bold or regular.
-                this.richTextBoxCss.Font = this.richTextBoxHtml.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)((float)this.numericUpDown1.Value), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+                this.richTextBoxCss.Font = this.richTextBoxHtml.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)this.numericUpDown1.Value, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             }
             else
             {
-                this.richTextBoxCss.Font = this.richTextBoxHtml.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)((float)this.numericUpDown1.Value), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+                this.richTextBoxCss.Font = this.richTextBoxHtml.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)this.numericUpDown1.Value, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             }
             ClassColorAdd.Make(richTextBoxCss);
 

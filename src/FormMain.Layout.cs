@@ -249,20 +249,18 @@ namespace CSSGridIE
         {
 
             //hitBeignNumber 位置  hitEndNumber 数
-            int retHitBeignNumber = Array.IndexOf(ary, target) + 1;
-            int retHitEndNumber = 0;
-            if (retHitBeignNumber > 0)
+            hitBeignNumber = Array.IndexOf(ary, target) + 1;
+            hitEndNumber = 0;
+            if (hitBeignNumber > 0)
             {
                 for (int i = 0; i < ary.Length; i++)
                 {
                     // Exact, case-sensitive comparison, unlike the case-insensitive Distinct used
                     // to build the names.
                     if (ary[i] == target)
-                        retHitEndNumber++;
+                        hitEndNumber++;
                 }
             }
-            hitEndNumber = retHitEndNumber;
-            hitBeignNumber = retHitBeignNumber;
         }
 
        
@@ -628,13 +626,10 @@ namespace CSSGridIE
                 // width of every column.
                 twe = twe + "\" " + comboTakasa.Text + "px " + "\r\n";
             }
-            int pMiniF = AppUtils.ToInt32(combColumns.Text);
-
-
             twe2 = twe2 + space + "/";
 
 
-            for (int n = 0; n < pMiniF; n++)
+            for (int n = 0; n < dashNumberC; n++)
             {
                 twe2 = twe2 + comboHaba.Text + "px  ";
             }
@@ -783,14 +778,14 @@ namespace CSSGridIE
                     twe2 = twe2 + AppUtils.SeikiNuku(lineTwe, "\".+\"") + " ";
                 }
             }
-            string cssLine = twe.ToString().Replace("\"", "");
+            string cssLine = twe.Replace("\"", "");
             // Runs of spaces become commas so each cell name becomes one array entry; empty text
             // gives one empty name.
             cssLine = Regex.Replace(cssLine.Trim(), " +", ",");
             string[] cssLine2 = cssLine.Split(',');
 
 
-            string cssLine3 = twe2.ToString().Replace("\"", "");
+            string cssLine3 = twe2.Replace("\"", "");
             cssLine3 = Regex.Replace(cssLine3.Trim(), " +", ",");
             string[] cssLine4 = cssLine3.Split(',');
 
@@ -809,27 +804,21 @@ namespace CSSGridIE
 
 
             string result2 = "";
-            string result3 = "";
-            string result = "";
             string charIndex;
             int intIndex;
             //各項目ごとのループ\r\n３行程度　主レイアウトのCSS部分
             twe = "";
             foreach (string element in newCssLine3)
             {
-                result = result + result2;
                 // One grid-area rule per distinct name, naming the area that grid-template gives
                 // it.
-                result = ".grid_" + element + "{" + "\r\n" + "grid-area:" + element + ";" + "\r\n" + "}" + "\r\n" + "\r\n";
-                twe += result;
-                result = "";
+                twe += ".grid_" + element + "{" + "\r\n" + "grid-area:" + element + ";" + "\r\n" + "}" + "\r\n" + "\r\n";
             }
             //主レイアウト
             twe = twe.TrimEnd(new char[] { '\r', '\n' });
 
 
             //レスポンシブ部分のCSS。
-            result = "";
             charIndex = "";
             intIndex = 0;
             //レスポンシブだったらなにか調整。
@@ -879,9 +868,7 @@ namespace CSSGridIE
                 twe2 = "";
                 foreach (string element in newCssLine4)
                 {
-                    result2 = result2 + ".grid_" + element + "{" + "\r\n" + "grid-area:" + element + ";" + "\r\n" + "}" + "\r\n" + "\r\n";
-                    twe2 += result2;
-                    result2 = "";
+                    twe2 += ".grid_" + element + "{" + "\r\n" + "grid-area:" + element + ";" + "\r\n" + "}" + "\r\n" + "\r\n";
                 }
                 //レスポンシブレイアウト
                 twe2 = twe2.TrimEnd(new char[] { '\r', '\n' });

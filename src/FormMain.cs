@@ -5,11 +5,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using CSSGridIE.Properties;
-using Control = System.Windows.Forms.Control;
-using DataFormats = System.Windows.Forms.DataFormats;
-using IDataObject = System.Windows.Forms.IDataObject;
-using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
-using Timer = System.Windows.Forms.Timer;
 using System.Runtime.InteropServices;
 
 namespace CSSGridIE

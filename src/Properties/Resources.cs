@@ -1,7 +1,7 @@
 namespace CSSGridIE.Properties
 {
     /// <summary>
-    /// プロジェクトのリソース（FormMain.cs の using CSSGridIE.Properties が参照する名前空間）
+    /// プロジェクトのリソース
     /// </summary>
     internal class Resources
     {
