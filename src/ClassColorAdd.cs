@@ -15,7 +15,7 @@ namespace CSSGridIE
         /// Colours HTML text in passes. A later pass overwrites the colour of any text an earlier
         /// pass already coloured, so the order of the passes decides the final colour.
         /// </summary>
-        public static void MakeHtml(System.Windows.Forms.RichTextBox richTextBoxCss)
+        public static void MakeHtml(System.Windows.Forms.RichTextBox richTextBoxHtml)
         {
             // Plain search strings, not patterns. Each entry is coloured wherever it occurs as an
             // exact case-sensitive match. Entries such as "<h1-h6>" only match that literal text.
@@ -196,21 +196,21 @@ namespace CSSGridIE
      };
             // Group 1 is the whole opening div tag including its class attribute, so the entire
             // tag turns red first.
-            List< string> nameRed = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"(<div\s*class\s*=""[0-9a-zA-Z-_. ]+"">+)", 1);
+            List< string> nameRed = AppUtils.SeikiNukuMultiList(richTextBoxHtml.Text, @"(<div\s*class\s*=""[0-9a-zA-Z-_. ]+"">+)", 1);
             IEnumerable<string> qNameRedDistinct = nameRed.Distinct();
          
             foreach (string ij2 in qNameRedDistinct)
             {
-                Coloring(richTextBoxCss,ij2, System.Drawing.Color.Red);
+                Coloring(richTextBoxHtml,ij2, System.Drawing.Color.Red);
             }
             // Group 2 is only the class value inside the quotes. This pass re-colours the same
             // value red, while the surrounding tag text is repainted by the passes that follow.
-            nameRed = AppUtils.SeikiNukuMultiList(richTextBoxCss.Text, @"(<div\s*class\s*=)""([0-9a-zA-Z-_. ]+)"">+", 2);
+            nameRed = AppUtils.SeikiNukuMultiList(richTextBoxHtml.Text, @"(<div\s*class\s*=)""([0-9a-zA-Z-_. ]+)"">+", 2);
            qNameRedDistinct = nameRed.Distinct();
 
             foreach (string ij2 in qNameRedDistinct)
             {
-                Coloring(richTextBoxCss,ij2, System.Drawing.Color.Red);
+                Coloring(richTextBoxHtml,ij2, System.Drawing.Color.Red);
             }
           
 
@@ -218,13 +218,13 @@ namespace CSSGridIE
 
              foreach (string ij2 in TAG)
             {
-                Coloring(richTextBoxCss,ij2, System.Drawing.Color.Brown);
+                Coloring(richTextBoxHtml,ij2, System.Drawing.Color.Brown);
             }
            
                 // These run after the TAG pass, so "<div" and "</div>" end up DodgerBlue even
                 // where a brown entry overlaps them.
-                Coloring(richTextBoxCss,"<div", System.Drawing.Color.DodgerBlue);
-                Coloring(richTextBoxCss,"</div>", System.Drawing.Color.DodgerBlue);
+                Coloring(richTextBoxHtml,"<div", System.Drawing.Color.DodgerBlue);
+                Coloring(richTextBoxHtml,"</div>", System.Drawing.Color.DodgerBlue);
 
 
     

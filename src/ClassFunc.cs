@@ -51,9 +51,9 @@ namespace CSSGridIE
 
             try
             {
-                List<string> nim = AppUtils.SeikiNukuMultiList(str, @"@import\s*""(.+)""", 1);
-            string kaisiva = "";
-            foreach (string imfile in nim)
+                List<string> importFiles = AppUtils.SeikiNukuMultiList(str, @"@import\s*""(.+)""", 1);
+            string imported = "";
+            foreach (string imfile in importFiles)
             {
                 // An empty file name stops the loop, so imports after it are not read.
                 if (imfile == "") break;
@@ -63,19 +63,19 @@ namespace CSSGridIE
                     {
                         try
                         {
-                            kaisiva += sr.ReadToEnd();
+                            imported += sr.ReadToEnd();
                         }
                         catch
                         {
                             AppUtils.Message("インポートファイルを開けません");
                             // A read failure clears everything read so far, but the loop then
                             // continues with the next file.
-                            kaisiva = "";
+                            imported = "";
                         }
                     }
                 }
             }
-            return kaisiva;
+            return imported;
                 }
             catch
             {
@@ -106,13 +106,13 @@ namespace CSSGridIE
                 {
                     AppUtils.Message("書式が正しくありません。単独の右波カッコがあります。");
                 }
-                string neko = AppUtils.SeikiNuku(trim, @"(.+){(.+)", 2);
-                if (neko != "" && !neko.Contains("/*")) 
+                string afterBrace = AppUtils.SeikiNuku(trim, @"(.+){(.+)", 2);
+                if (afterBrace != "" && !afterBrace.Contains("/*")) 
                 {
-                    AppUtils.Message("書式が正しくありません。「" + neko + "」{の後を改行してくさい。");
+                    AppUtils.Message("書式が正しくありません。「" + afterBrace + "」{の後を改行してくさい。");
                 }
-                string inu = AppUtils.SeikiNuku(trim, @"([ 0-9a-zA-Z_-]+)}", 1);
-                if (inu != "" )
+                string beforeBrace = AppUtils.SeikiNuku(trim, @"([ 0-9a-zA-Z_-]+)}", 1);
+                if (beforeBrace != "" )
                 {
                     AppUtils.Message("書式が正しくありません。一行でCSSを書かないでください。｝の前を改行してくさい。");
                 }

@@ -133,22 +133,22 @@ namespace CSSGridIE
 
         private void TabFileNameInfo()
         {
-            string a = System.IO.Path.GetFileName(filenameOri);
-            string b = System.IO.Path.GetFileName(filenameHtml);
+            string cssName = System.IO.Path.GetFileName(filenameOri);
+            string htmlName = System.IO.Path.GetFileName(filenameHtml);
 
             // The title shows the stylesheet name on tab 0 and the HTML name on tab 1. Both name
             // boxes are updated on every tab.
             if (tabControl1.SelectedIndex == 0)
             {
-                this.Text = AppState.productName + "（ 編集中 " + a + "）";
+                this.Text = AppState.productName + "（ 編集中 " + cssName + "）";
             }
             if (tabControl1.SelectedIndex == 1)
             {
-                this.Text = AppState.productName + "（ 編集中 " + b + "）";
+                this.Text = AppState.productName + "（ 編集中 " + htmlName + "）";
             }
 
-            this.txtNowCss.Text = a;
-            this.txtNowHtml.Text = b;
+            this.txtNowCss.Text = cssName;
+            this.txtNowHtml.Text = htmlName;
         }
 
         private void FormMain_Load(object sender, EventArgs e)
@@ -289,8 +289,8 @@ namespace CSSGridIE
             {
                 string dir = System.IO.Path.GetDirectoryName(filenameCss);
                 string name = System.IO.Path.GetFileNameWithoutExtension(filenameCss);
-                string ext = name + ".ori";
-                filenameOri = dir + "/" + ext;
+                string oriName = name + ".ori";
+                filenameOri = dir + "/" + oriName;
             }
             this.checkOutside.Checked = SetConfig.outside;
             this.checkBold.Checked = SetConfig.bold;
@@ -464,7 +464,7 @@ namespace CSSGridIE
         {
             string locationCssCon = Application.StartupPath + "\\DATA\\htmlContextMenuFile.txt";
             string cssCssCom = this.txthtmlCon.Text = ReadFile(locationCssCon);
-            System.Windows.Forms.ToolStripMenuItem FuzokuBody = null;
+            System.Windows.Forms.ToolStripMenuItem menuItem = null;
             List<string> WritelistCon = new List<string>();
             //再読み込み
             StringReader SRCon = new StringReader(cssCssCom);
@@ -478,10 +478,10 @@ namespace CSSGridIE
 
             foreach (string s in WritelistCon)
             {
-                FuzokuBody = new System.Windows.Forms.ToolStripMenuItem();
-                FuzokuBody.Text = s.Trim();
-                FuzokuBody.Click += new EventHandler(contextMenuHtml_Click);
-                this.登録タグToolStripMenuItem.DropDownItems.Add(FuzokuBody);
+                menuItem = new System.Windows.Forms.ToolStripMenuItem();
+                menuItem.Text = s.Trim();
+                menuItem.Click += new EventHandler(contextMenuHtml_Click);
+                this.登録タグToolStripMenuItem.DropDownItems.Add(menuItem);
             }
         }
 
@@ -506,8 +506,8 @@ namespace CSSGridIE
         {
             string locationCssCon = Application.StartupPath + "\\DATA\\cssContextMenuFile2.txt";
             string cssCssCom = this.txtCsslCon2.Text = ReadFile(locationCssCon);
-            System.Windows.Forms.ToolStripMenuItem FuzokuBody = null;
-            System.Windows.Forms.ToolStripMenuItem FuzokuBody2 = null;
+            System.Windows.Forms.ToolStripMenuItem menuItem = null;
+            System.Windows.Forms.ToolStripMenuItem menuItem2 = null;
             StringBuilder stb = new StringBuilder();
             //再読み込み
             StringReader SRCon = new StringReader(cssCssCom);
@@ -529,34 +529,34 @@ namespace CSSGridIE
                     }
                     stb.Clear();
 
-                    FuzokuBody = new System.Windows.Forms.ToolStripMenuItem();
-                    FuzokuBody.Text = reCon.Replace("＊", "");
+                    menuItem = new System.Windows.Forms.ToolStripMenuItem();
+                    menuItem.Text = reCon.Replace("＊", "");
 
-                    FuzokuBody.Click += new EventHandler(contextMenuCss_Click2);
-                    FuzokuBody2 = new System.Windows.Forms.ToolStripMenuItem();
-                    FuzokuBody2.Text = reCon.Replace("＊", "");
-                    FuzokuBody2.Click += new EventHandler(contextMenuCss_Click3);
-                    this.複数行CSS挿入ToolStripMenuItem.DropDownItems.Add(FuzokuBody);
-                    this.toolStripMenuItem24.DropDownItems.Add(FuzokuBody2);
+                    menuItem.Click += new EventHandler(contextMenuCss_Click2);
+                    menuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+                    menuItem2.Text = reCon.Replace("＊", "");
+                    menuItem2.Click += new EventHandler(contextMenuCss_Click3);
+                    this.複数行CSS挿入ToolStripMenuItem.DropDownItems.Add(menuItem);
+                    this.toolStripMenuItem24.DropDownItems.Add(menuItem2);
                 }
             }
         }
 
         private void contextMenuCss_Click2(object sender, EventArgs e)
         {
-            string menyuDaiji = sender.ToString();
-            if (dicConMenyu.ContainsKey(menyuDaiji))
+            string menuText = sender.ToString();
+            if (dicConMenyu.ContainsKey(menuText))
             {
-                richTextBoxCss.SelectedText = dicConMenyu[menyuDaiji];
+                richTextBoxCss.SelectedText = dicConMenyu[menuText];
             }
             this.btnMod_Click(null, null);
         }
 
         private void contextMenuCss_Click3(object sender, EventArgs e)
         {
-            string menyuDaiji = sender.ToString();
+            string menuText = sender.ToString();
             // Inserts the snippet name as a "＊name;" marker and not the snippet body.
-            this.richTextBoxCss.SelectedText = "＊"+menyuDaiji + ";";
+            this.richTextBoxCss.SelectedText = "＊"+menuText + ";";
             this.btnMod_Click(null, null);
         }
 
@@ -564,7 +564,7 @@ namespace CSSGridIE
         {
             string locationCssCon = System.Windows.Forms.Application.StartupPath + "\\DATA\\cssContextMenuFile.txt";
             string cssCssCom = this.txtCsslCon.Text = ReadFile(locationCssCon);
-            System.Windows.Forms.ToolStripMenuItem FuzokuBody = null;
+            System.Windows.Forms.ToolStripMenuItem menuItem = null;
             List<string> WritelistCon = new List<string>();
             //再読み込み
             StringReader SRCon = new StringReader(cssCssCom);
@@ -577,10 +577,10 @@ namespace CSSGridIE
 
             foreach (string s in WritelistCon)
             {
-                FuzokuBody = new System.Windows.Forms.ToolStripMenuItem();
-                FuzokuBody.Text = s.Trim();
-                FuzokuBody.Click += new EventHandler(contextMenuCss_Click);
-                this.cSSの挿入ToolStripMenuItem.DropDownItems.Add(FuzokuBody);
+                menuItem = new System.Windows.Forms.ToolStripMenuItem();
+                menuItem.Text = s.Trim();
+                menuItem.Click += new EventHandler(contextMenuCss_Click);
+                this.cSSの挿入ToolStripMenuItem.DropDownItems.Add(menuItem);
             }
         }
 
@@ -652,7 +652,7 @@ namespace CSSGridIE
 
                 string dir = System.IO.Path.GetDirectoryName(filename);
                 string name = System.IO.Path.GetFileNameWithoutExtension(filename);
-                string ext = name + ".ori";
+                string oriName = name + ".ori";
 
                 // Extension checks are case-sensitive, so ".CSS" or ".ORI" falls through to the
                 // error message.
@@ -662,12 +662,12 @@ namespace CSSGridIE
 
                     // Opening a .css file creates an empty sibling .ori file if none exists. The
                     // editor shows the .css text until the next save writes the .ori.
-                    if (!File.Exists(dir + "/" + ext))
+                    if (!File.Exists(dir + "/" + oriName))
                     {
-                        System.IO.FileStream fs1 = System.IO.File.Create(dir + "/" + ext);
+                        System.IO.FileStream fs1 = System.IO.File.Create(dir + "/" + oriName);
                         fs1.Close();
                     }
-                    filenameOri = dir + "/" + ext;
+                    filenameOri = dir + "/" + oriName;
 
                     richTextBoxCss.Text = ReadFile(filename);
                 }
@@ -723,7 +723,7 @@ namespace CSSGridIE
         public List<string> GetGridRowArea(List<string> msLocalGridRowList)
         {
             string localsample = "";
-            List<string> gyouLIst = new List<string> { };
+            List<string> keyList = new List<string> { };
             List<string> msLocalGridRowResult = new List<string> { };
 
             string[] ary = null;
@@ -733,13 +733,13 @@ namespace CSSGridIE
 
                 if (ary.Length > 0)
                 {
-                    gyouLIst.Add(ary[0]);
+                    keyList.Add(ary[0]);
                 }
             }
             // Row keys are de-duplicated without regard to case, keeping first-seen order, so "A"
             // and "a" become one row.
-            IEnumerable<string> hh = gyouLIst.Distinct(StringComparer.InvariantCultureIgnoreCase);
-            foreach (string s in hh)
+            IEnumerable<string> keys = keyList.Distinct(StringComparer.InvariantCultureIgnoreCase);
+            foreach (string s in keys)
             {
 
                 // Every occurrence of the key text and every comma is removed, not only the
@@ -753,8 +753,8 @@ namespace CSSGridIE
         }
         private List<string> GetListValue(List<string> msLocalGridRowList)
         {
-            List<string> poList = new List<string> { };
-            string ekito = "";
+            List<string> result = new List<string> { };
+            string value = "";
             // Each entry after the first loses the leading text of the entry before it, so cumulative
             // strings become per-step differences. ["1fr", "1fr 2fr"] becomes ["1fr", " 2fr"]. The
             // first entry passes through unchanged, and an empty input gives an empty list.
@@ -762,18 +762,18 @@ namespace CSSGridIE
             {
                 if (jj != 0)
                 {
-                    ekito = msLocalGridRowList[jj];
+                    value = msLocalGridRowList[jj];
 
-                    ekito = ekito.StartsWith(msLocalGridRowList[jj - 1], StringComparison.Ordinal) ? ekito.Substring(msLocalGridRowList[jj - 1].Length) : ekito;
+                    value = value.StartsWith(msLocalGridRowList[jj - 1], StringComparison.Ordinal) ? value.Substring(msLocalGridRowList[jj - 1].Length) : value;
 
-                    poList.Add(ekito);
+                    result.Add(value);
                 }
                 else if (jj == 0)
                 {
-                    poList.Add(msLocalGridRowList[jj]);
+                    result.Add(msLocalGridRowList[jj]);
                 }
             }
-            return poList;
+            return result;
         }
 
         private void MakeComboJump()
@@ -782,20 +782,20 @@ namespace CSSGridIE
             jumpList.Clear();
             this.ExtCombo.Items.Clear();
 
-            int recuCount=0;
-              StringReader rz5 = new StringReader(this.richTextBoxCss.Text);
-            while (rz5.Peek() >= 0)
+            int lineNo=0;
+              StringReader reader = new StringReader(this.richTextBoxCss.Text);
+            while (reader.Peek() >= 0)
             {
-                recuCount++;
-                string reService = rz5.ReadLine().Trim();
+                lineNo++;
+                string line = reader.ReadLine().Trim();
 
                 // A line counts as a jump target when it starts with "." or "#", or ends with "{".
-                if(reService.StartsWith(".")||reService.StartsWith("#")||reService.EndsWith("{")){
-                    this.ExtCombo.Items.Add(reService);
+                if(line.StartsWith(".")||line.StartsWith("#")||line.EndsWith("{")){
+                    this.ExtCombo.Items.Add(line);
                     // Each entry stores the trimmed line, an apostrophe and its 1-based line
                     // number, e.g. ".box{'12". jumpList keeps file order even when the combo is
                     // sorted.
-                    jumpList.Add(reService+"'" + recuCount);
+                    jumpList.Add(line+"'" + lineNo);
                 }
             }
             if (SetConfig.comboSort == true)
@@ -844,12 +844,12 @@ namespace CSSGridIE
                 //CSSに変更を保存
                 using (StreamWriter sw = new StreamWriter(filenameCss, false, Encoding.GetEncoding("UTF-8")))
                 {
-                    ConvertToCss one = new ConvertToCss();
+                    ConvertToCss converter = new ConvertToCss();
 
-                    string getBrowserLocal = ClassFunc.PreRead(this.richTextBoxCss.Text);
-                    string convertStr = one.Convert(getBrowserLocal);
+                    string imported = ClassFunc.PreRead(this.richTextBoxCss.Text);
+                    string convertStr = converter.Convert(imported);
                     
-                    convertStr += one.Convert(this.richTextBoxCss.Text);
+                    convertStr += converter.Convert(this.richTextBoxCss.Text);
                    
                     sw.WriteLine(convertStr);
                 }

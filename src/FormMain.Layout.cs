@@ -597,48 +597,48 @@ namespace CSSGridIE
             string space2 = "      ";
             string space = "              ";
 
-            string etter = "/*プロジェクト" + comboBox1.Text + "*/\r\n" + "/*追加CSSを記入する場合は必ずこの行の*/" + "\r\n" + "\r\n" + "/*上に書いてください。*/" + "\r\n" + "/*（grid_item内にも記入可能です。）*/" + "\r\n" + ".container {" + "\r\n" + "\r\n" + space2 + "display:grid;" + "\r\n" + space2 + "grid-template:" + "\r\n";
+            string header = "/*プロジェクト" + comboBox1.Text + "*/\r\n" + "/*追加CSSを記入する場合は必ずこの行の*/" + "\r\n" + "\r\n" + "/*上に書いてください。*/" + "\r\n" + "/*（grid_item内にも記入可能です。）*/" + "\r\n" + ".container {" + "\r\n" + "\r\n" + space2 + "display:grid;" + "\r\n" + space2 + "grid-template:" + "\r\n";
 
-            string twe = "";
-            string twe2 = "";
+            string areaRows = "";
+            string columnWidths = "";
 
             string itemName = "item";
 
             // Rows times columns cells are numbered item1, item2, … row by row, so 2 rows and 3
             // columns give "item1 item2 item3" and "item4 item5 item6", each cell its own area.
-            int dashNumberR = AppUtils.ToInt32(combRows.Text);
+            int rowCount = AppUtils.ToInt32(combRows.Text);
 
-            int dashNumberC = AppUtils.ToInt32(combColumns.Text);
+            int columnCount = AppUtils.ToInt32(combColumns.Text);
 
-            int rensyu = 0;
-            for (int i = 0; i < dashNumberR; i++)
+            int itemNo = 0;
+            for (int i = 0; i < rowCount; i++)
             {
-                twe = twe + space + "\"";
+                areaRows = areaRows + space + "\"";
 
-                for (int j = 1; j < dashNumberC + 1; j++)
+                for (int j = 1; j < columnCount + 1; j++)
                 {
 
-                    rensyu++;
-                    twe = twe + itemName + rensyu.ToString() + "  ";
+                    itemNo++;
+                    areaRows = areaRows + itemName + itemNo.ToString() + "  ";
 
                 }
                 // comboTakasa is taken as the height of every row in px and comboHaba below as the
                 // width of every column.
-                twe = twe + "\" " + comboTakasa.Text + "px " + "\r\n";
+                areaRows = areaRows + "\" " + comboTakasa.Text + "px " + "\r\n";
             }
-            twe2 = twe2 + space + "/";
+            columnWidths = columnWidths + space + "/";
 
 
-            for (int n = 0; n < dashNumberC; n++)
+            for (int n = 0; n < columnCount; n++)
             {
-                twe2 = twe2 + comboHaba.Text + "px  ";
+                columnWidths = columnWidths + comboHaba.Text + "px  ";
             }
 
             // The "/" line closes grid-template with one column width per column, then the
             // .container rule.
-            twe2 += ";" + "\r\n" + "}";
+            columnWidths += ";" + "\r\n" + "}";
 
-            richTextBoxCss.Text = etter + twe + twe2;
+            richTextBoxCss.Text = header + areaRows + columnWidths;
 
 
 
@@ -646,18 +646,18 @@ namespace CSSGridIE
 
             if (checkRes.Checked == true)
             {
-                rensyu = 0;
-                twe = "";
-                etter = "\r\n" + "\r\n" + "@media screen and (max-width: 400px) {" + "\r\n" + "\r\n" + ".container {" + "\r\n" + "\r\n" + " grid-template:" + "\r\n";
+                itemNo = 0;
+                areaRows = "";
+                header = "\r\n" + "\r\n" + "@media screen and (max-width: 400px) {" + "\r\n" + "\r\n" + ".container {" + "\r\n" + "\r\n" + " grid-template:" + "\r\n";
                 // In the media block every item gets its own 1fr row in a single 1fr column, so
                 // the items stack one above another.
-                for (int bb = 1; bb < ((dashNumberR * dashNumberC) + 1); bb++)
+                for (int bb = 1; bb < ((rowCount * columnCount) + 1); bb++)
                 {
-                    rensyu++;
-                    twe = twe + space + "\"" + itemName + rensyu.ToString() + "\" 1fr" + "\r\n";
+                    itemNo++;
+                    areaRows = areaRows + space + "\"" + itemName + itemNo.ToString() + "\" 1fr" + "\r\n";
                 }
-                twe = twe + space + "/1fr;" + "\r\n" + "   }" + "\r\n" + "}";
-                richTextBoxCss.Text += etter + twe;
+                areaRows = areaRows + space + "/1fr;" + "\r\n" + "   }" + "\r\n" + "}";
+                richTextBoxCss.Text += header + areaRows;
             }
         }
         //CSSメディアタグも自動出力
@@ -1024,9 +1024,9 @@ namespace CSSGridIE
                 lineNo++;
             }
 
-            string richTextBoxCSstring = richTextBoxCss.Lines[lineNo - 1];
+            string lineText = richTextBoxCss.Lines[lineNo - 1];
 
-            string colorSeach = AppUtils.SeikiNuku(richTextBoxCSstring, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])");
+            string colorSeach = AppUtils.SeikiNuku(lineText, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])");
 
             if (colorSeach == "")
             {
@@ -1046,10 +1046,10 @@ namespace CSSGridIE
                 cd.CustomColors = new int[] { 51, 102, 153, 204, 13056, 13107, 13158, 13209, 13260, 26112, 26163, 26214, 26265, 26316, 39168, 39219 };
                 if (cd.ShowDialog() == DialogResult.OK)
                 {
-                    Color richTextBoxCSS = cd.Color;
-                    temp = "#" + richTextBoxCSS.R.ToString("X2")
-                           + richTextBoxCSS.G.ToString("X2")
-                           + richTextBoxCSS.B.ToString("X2");
+                    Color color = cd.Color;
+                    temp = "#" + color.R.ToString("X2")
+                           + color.G.ToString("X2")
+                           + color.B.ToString("X2");
                 }
                 else
                 {
@@ -1059,24 +1059,24 @@ namespace CSSGridIE
             }
 
             // The chosen colour replaces every colour on the line.
-            richTextBoxCSstring = Regex.Replace(richTextBoxCSstring, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])", temp);
+            lineText = Regex.Replace(lineText, "#([0-9a-fA-F]{3}){1,2}(?![0-9a-zA-Z_-])", temp);
 
             //#なかったら能天気で修正すんぜ
-            if (richTextBoxCSstring == "")
+            if (lineText == "")
             {
                 // Applies only when the line was already empty, giving a background declaration
                 // for the chosen colour.
-                richTextBoxCSstring = " background: " + temp + ";";
+                lineText = " background: " + temp + ";";
             }
 
 
-            List<string> reverse = new List<string>(richTextBoxCss.Lines);
-            reverse.RemoveAt(lineNo - 1);
-            reverse.Insert(lineNo - 1, richTextBoxCSstring);
+            List<string> lines = new List<string>(richTextBoxCss.Lines);
+            lines.RemoveAt(lineNo - 1);
+            lines.Insert(lineNo - 1, lineText);
 
             // Rebuilding the text with "\r\n" changes how lines end in the RichTextBox, and the
             // caret then goes back to iti, the position saved on the last click.
-            richTextBoxCss.Text = string.Join("\r\n", reverse);
+            richTextBoxCss.Text = string.Join("\r\n", lines);
 
             richTextBoxCss.SelectionStart = iti;
 
@@ -1162,17 +1162,17 @@ namespace CSSGridIE
             }
             areasList2.Sort();
 
-            ToolStripMenuItem mNewfolder = null;
+            ToolStripMenuItem menuItem = null;
             foreach (var item in areasList2)
             {
-                mNewfolder = new ToolStripMenuItem();
-                mNewfolder.Text = item.Trim();
-                mNewfolder.Click += new EventHandler(contextMenu_Click);
+                menuItem = new ToolStripMenuItem();
+                menuItem.Text = item.Trim();
+                menuItem.Click += new EventHandler(contextMenu_Click);
                 //ここでダブリ（既に登録済みかどうか）判断するか
                 if (CheckMenuItem(item.Trim()))
                 {
                     //重複してないならここでAdd（追加）する
-                    セレクタ挿入ToolStripMenuItem.DropDownItems.Add(mNewfolder);
+                    セレクタ挿入ToolStripMenuItem.DropDownItems.Add(menuItem);
                 }
             }
             return areasList2;
